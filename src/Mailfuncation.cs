@@ -9,7 +9,7 @@ namespace WcfService3
         public static bool SendingMail(string From, string To, string subject, string body)
         {
             MailMessage Msg = new MailMessage();
-            SmtpClient smtpclient = new SmtpClient("email-smtp.ap-south-1.amazonaws.com", 465);
+            SmtpClient smtpclient = new SmtpClient();
             NetworkCredential basiccerditional = new NetworkCredential("SMTP_USERNAME_PLACEHOLDER", "SMTP_PASSWORD_PLACEHOLDER");
             smtpclient.EnableSsl = true;
             smtpclient.UseDefaultCredentials = false;
