@@ -18,9 +18,11 @@ from aiosmtpd.smtp import AuthResult
 here = os.path.dirname(os.path.abspath(__file__))
 cert, key = os.path.join(here, 'localhost.crt'), os.path.join(here, 'localhost.key')
 if not os.path.exists(cert):
-    # A self-signed certificate for localhost, which Mono is made to trust.
+    # A self-signed certificate for localhost, which Mono is made to trust. Mono finds a trusted
+    # certificate by its subject, so the serialNumber part keeps it apart from another checkout's.
     subprocess.run(['openssl', 'req', '-x509', '-newkey', 'rsa:2048', '-nodes', '-days', '3650',
-                    '-subj', '/CN=localhost', '-addext', 'subjectAltName=DNS:localhost',
+                    '-subj', '/CN=localhost/serialNumber=' + os.urandom(8).hex(),
+                    '-addext', 'subjectAltName=DNS:localhost',
                     '-keyout', key, '-out', cert], check=True, stderr=subprocess.DEVNULL)
     subprocess.run(['cert-sync', '--user', cert], check=True, stdout=subprocess.DEVNULL)
 
