@@ -72,6 +72,7 @@ namespace WcfService3.Tests
             Assert.Equal(5, (int)Json(reply).Element("data"));
             Assert.Equal("5", (string)Xml(reply).Elements().Single(e => e.Name.LocalName == "data"));
 
+            // A data of no known type can't be written; Mono's XML serializer writes it all the same, so JSON alone is checked.
             reply.data = new login { user_id = "7" };
             Assert.Throws<SerializationException>(() => Json(reply));
         }
