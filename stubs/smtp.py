@@ -24,7 +24,7 @@ if not os.path.exists(cert):
                     '-subj', '/CN=localhost/serialNumber=' + os.urandom(8).hex(),
                     '-addext', 'subjectAltName=DNS:localhost',
                     '-keyout', key, '-out', cert], check=True, stderr=subprocess.DEVNULL)
-    subprocess.run(['cert-sync', '--user', cert], check=True, stdout=subprocess.DEVNULL)
+subprocess.run(['cert-sync', '--user', cert], check=True, stdout=subprocess.DEVNULL)
 
 context = ssl.create_default_context(ssl.Purpose.CLIENT_AUTH)
 context.load_cert_chain(cert, key)
