@@ -68,8 +68,9 @@ namespace WcfService3.Tests
         public void MyJsonReturnCarriesOnlyKnownTypesInData()
         {
             var reply = new MyJsonReturn { status = "1", msg = "ok", data = 5 };
-            Assert.Equal(new[] { "data", "msg", "status" }, Keys(Json(reply)));
-            Assert.Equal(5, (int)Json(reply).Element("data"));
+            var json = Json(reply);
+            Assert.Equal(new[] { "data", "msg", "status" }, Keys(json));
+            Assert.Equal(5, (int)json.Element("data"));
             Assert.Equal("5", (string)Xml(reply).Elements().Single(e => e.Name.LocalName == "data"));
 
             // A data of no known type can't be written; Mono's XML serializer writes it all the same, so JSON alone is checked.
