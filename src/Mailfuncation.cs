@@ -34,6 +34,11 @@ namespace WcfService3
                 return false;
 
             }
+            finally
+            {
+                Msg.Dispose();
+                smtpclient.Dispose();
+            }
         }
 
     }
