@@ -10,10 +10,9 @@ namespace WcfService3
         {
             MailMessage Msg = new MailMessage();
             SmtpClient smtpclient = new SmtpClient();
-            NetworkCredential basiccerditional = new NetworkCredential("SMTP_USERNAME_PLACEHOLDER", "SMTP_PASSWORD_PLACEHOLDER");
             smtpclient.EnableSsl = true;
             smtpclient.UseDefaultCredentials = false;
-            smtpclient.Credentials = basiccerditional;
+            smtpclient.Credentials = new NetworkCredential("SMTP_USERNAME_PLACEHOLDER", "SMTP_PASSWORD_PLACEHOLDER");
 
 
             Msg.From = new MailAddress(From);
