@@ -10,7 +10,7 @@ using Xunit;
 
 namespace WcfService3.Tests
 {
-    // Job 1: the reply contracts on the wire, written as a WCF service writes them.
+    // The reply contracts on the wire, written as a WCF service writes them.
     public class ContractTests
     {
         // The JSON object as DataContractJsonSerializer writes it, read back as elements named by its keys.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace WcfService3.Tests
 {
-    // Job 2: SendingMail over SMTP, to the stand-in stubs/smtp.py that App.config points at.
+    // SendingMail over SMTP, to the stand-in stubs/smtp.py that App.config points at.
     public class MailTests
     {
         static Process StartStandIn(string maildir)
